@@ -1,6 +1,5 @@
 namespace Rust__.Views
 {
-    [Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\Basic.xaml")]
     public partial class Basic : global::Xamarin.Forms.ContentPage
     {
         public Basic()

@@ -1,0 +1,10 @@
+namespace Rust__.ViewModels
+{
+    public class AboutViewModel : BaseViewModel
+    {
+        public AboutViewModel()
+        {
+            Title = "Главная";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Rust__.ViewModels
+{
+    public class CalculatorViewModel : BaseViewModel
+    {
+        public CalculatorViewModel()
+        {
+            Title = "Калькулятор";
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Rust__.Views
+{
+    public partial class CommingSoon : ContentPage
+    {
+        public CommingSoon()
+        {
+            InitializeComponent();
+        }
+    }
+}
