@@ -14,9 +14,10 @@ namespace Rust__
 
         private async void OnMenuItemClicked(object sender, EventArgs e)
         {
-            // The leading "//" makes this an absolute route, resetting navigation to the AboutPage
-            // item.
+            // The leading "//" makes this an absolute route to the AboutPage item. Coming from another
+            // item, Shell keeps a page pushed over AboutPage, so its stack is reset after.
             await Current.GoToAsync("//AboutPage");
+            await Current.Navigation.PopToRootAsync(false);
         }
     }
 }

@@ -1,3 +1,6 @@
+using System.Windows.Input;
+using Xamarin.Forms;
+
 namespace Rust__.ViewModels
 {
     public class AboutViewModel : BaseViewModel
@@ -5,6 +8,9 @@ namespace Rust__.ViewModels
         public AboutViewModel()
         {
             Title = "Главная";
+            OpenMainPage = new Command(async () => await Shell.Current.GoToAsync("Basic"));
         }
+
+        public ICommand OpenMainPage { get; }
     }
 }

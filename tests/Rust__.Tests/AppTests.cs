@@ -42,5 +42,27 @@ namespace Rust__.Tests
             Assert.IsType(type, page);
             Assert.Contains(text + "\n", Program.Show(page));
         }
+
+        [Fact]
+        public void StartButtonPushesBasicOverAbout()
+        {
+            var shell = Start();
+            Program.Do(shell, "tap Начать");
+            Assert.IsType<Basic>(Program.Shown(shell));
+            Assert.Equal("//AboutPage/Basic", shell.CurrentState.Location.ToString());
+        }
+
+        [Fact]
+        public void MenuRowBringsBackAboutPage()
+        {
+            var shell = Start();
+            Assert.Equal("На главную", shell.Items[6].Title);
+            Program.Do(shell, "tap Начать");
+            Program.Do(shell, "6");
+            Assert.IsType<Calculator>(Program.Shown(shell));
+            Program.Do(shell, "7");
+            Assert.IsType<AboutPage>(Program.Shown(shell));
+            Assert.Equal("//AboutPage", shell.CurrentState.Location.ToString());
+        }
     }
 }
