@@ -209,17 +209,16 @@ namespace Rust__.Views
                     text_second_5.Text = Convert.ToString(count_exp * 10 * 10);
 
                     material_third.Source = "gunpowder.png";
-                    // A fixed 500 is added regardless of the count. For 1 rocket: 150 + 500 = 650
-                    // gunpowder.
-                    text_third.Text = Convert.ToString(count_exp * 150 + 500);
+                    // The direct gunpowder plus that of the 10 explosives per rocket. For 1 rocket:
+                    // 150 + 500 = 650 gunpowder.
+                    text_third.Text = Convert.ToString(count_exp * 150 + count_exp * 10 * 50);
 
                     material_third_2.Source = "charcoal.png";
-                    // This uses the same fixed offset scaled by 3. For 1 rocket: 450 + 1500 = 1950
-                    // charcoal.
-                    text_third_2.Text = Convert.ToString(count_exp * 150 * 3 + 1500);
+                    // The same gunpowder scaled by 3. For 1 rocket: 450 + 1500 = 1950 charcoal.
+                    text_third_2.Text = Convert.ToString((count_exp * 150 + count_exp * 10 * 50) * 3);
 
                     material_third_3.Source = "sulfur.png";
-                    text_third_3.Text = Convert.ToString(count_exp * 150 * 2 + 1000);
+                    text_third_3.Text = Convert.ToString((count_exp * 150 + count_exp * 10 * 50) * 2);
 
                     material_fourth.Source = "flq.png";
                     text_fourth.Text = Convert.ToString(count_exp * 10 * 3);
@@ -237,10 +236,10 @@ namespace Rust__.Views
                     text_result.Text = Convert.ToString(count_exp * 2);
 
                     material_result_2.Source = "sulfur.png";
-                    text_result_2.Text = Convert.ToString(count_exp * 150 * 2 + 1000);
+                    text_result_2.Text = Convert.ToString((count_exp * 150 + count_exp * 10 * 50) * 2);
 
                     material_result_3.Source = "charcoal.png";
-                    text_result_3.Text = Convert.ToString(count_exp * 150 * 3 + 1500);
+                    text_result_3.Text = Convert.ToString((count_exp * 150 + count_exp * 10 * 50) * 3);
 
                     material_result_4.Source = "fat.png";
                     text_result_4.Text = Convert.ToString(count_exp * 10 * 3 * 0.75);
