@@ -20,8 +20,6 @@ namespace Rust__.Host
 
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
 
-        public bool IsInvokeRequired => false;
-
         public string RuntimePlatform => "Host";
 
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
@@ -33,6 +31,7 @@ namespace Rust__.Host
         public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) =>
             size == NamedSize.Default ? 14 : 10 + 2 * (int)size;
 
+        public bool IsInvokeRequired => throw new NotSupportedException();
         public Ticker CreateTicker() => throw new NotSupportedException();
         public string GetHash(string input) => throw new NotSupportedException();
         public string GetMD5Hash(string input) => throw new NotSupportedException();

@@ -1,6 +1,7 @@
 // Stand-in for the phone platform's part: starts the real App, prints the page shown and takes
 // the user's taps and typing from standard input, one command a line (see README).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Xamarin.Forms;
@@ -50,7 +51,7 @@ namespace Rust__.Host
                 Console.WriteLine("? commands: N, tap TEXT, pick N, type TEXT");
         }
 
-        static System.Collections.Generic.IEnumerable<T> Find<T>(Element element) where T : Element =>
+        static IEnumerable<T> Find<T>(Element element) where T : Element =>
             ((IElementController)element).LogicalChildren.SelectMany(Find<T>).Prepend(element).OfType<T>();
 
         public static string Show(Page page)
