@@ -236,7 +236,9 @@ namespace Rust__.Views
                     text_result.Text = Convert.ToString(count_exp * 2);
 
                     material_result_2.Source = "sulfur.png";
-                    text_result_2.Text = Convert.ToString((count_exp * 150 + count_exp * 10 * 50) * 2);
+                    // Total sulfur adds the sulfur used by explosives to the sulfur used by
+                    // gunpowder. For 1 rocket: 100 + 1300 = 1400.
+                    text_result_2.Text = Convert.ToString(count_exp * 10 * 10 + (count_exp * 150 + count_exp * 10 * 50) * 2);
 
                     material_result_3.Source = "charcoal.png";
                     text_result_3.Text = Convert.ToString((count_exp * 150 + count_exp * 10 * 50) * 3);
@@ -324,7 +326,7 @@ namespace Rust__.Views
                 }
                 if (exp_index == 3)
                 {
-                    material_main.Source = "Satchel.png";
+                    material_main.Source = "satchel.png";
                     text_main.Text = cnt_exp.Text;
 
                     material_main_2.Source = "Beancan.png";

@@ -36,7 +36,7 @@ namespace Rust__.Tests
         // The count is typed with C4 chosen, which fills every slot but the seventh total; choosing
         // the item recomputes with it and empties the slots the item does not use.
         [Theory]
-        [InlineData(1, "2", "text_third", "1300", "text_third_2", "3900", "text_third_3", "2600", "text_result_2", "2600", "text_result_3", "3900")]
+        [InlineData(1, "2", "text_third", "1300", "text_third_2", "3900", "text_third_3", "2600", "text_result_2", "2800", "text_result_3", "3900")]
         [InlineData(2, "2", "text_main_3", "200", "text_result_2", "600", "text_main_4", "")]
         [InlineData(3, "2", "text_main_2", "8", "text_result_3", "960", "text_second_4", "")]
         [InlineData(4, "2", "text_main_2", "120", "text_result", "40", "text_third", "")]
