@@ -17,8 +17,8 @@ namespace Rust__.Views
         public Calculator()
         {
             InitializeComponent();
-            // Line 132 must stay after this one: if setting the selection raises
-            // SelectedIndexChanged, the handler makes the grid visible, and line 132 hides it
+            // The line hiding the grid must stay after this one: if setting the selection raises
+            // SelectedIndexChanged, the handler makes the grid visible, and that line hides it
             // again until the user acts.
             exp.SelectedItem = exp.Items[0];
             grd.IsVisible = false;
@@ -122,7 +122,7 @@ namespace Rust__.Views
                     text_second.Text = Convert.ToString(count_exp * 20);
 
                     material_second_2.Source = "gunpowder.png";
-                    // Per explosive this uses 50 gunpowder, 3 of the flq item, 10 sulfur and 10
+                    // Per explosive this uses 50 gunpowder, 3 low grade fuel, 10 sulfur and 10
                     // metal fragments. For 1 C4 that is 1000 gunpowder.
                     text_second_2.Text = Convert.ToString(count_exp * 20 * 50);
 
@@ -466,9 +466,8 @@ namespace Rust__.Views
                 if (exp_index == 5)
                 {
                     material_main.Source = "expbullet.png";
-                    // The first slot shows twice the typed count. Convert.ToInt32 reparses text
-                    // the guard has already accepted, so for 3 it shows 6.
-                    text_main.Text = Convert.ToString(Convert.ToInt32(cnt_exp.Text) * 2);
+                    // The first slot shows twice the typed count, so for 3 it shows 6.
+                    text_main.Text = Convert.ToString(count_exp * 2);
 
                     material_main_2.Source = "metalframe.png";
                     text_main_2.Text = Convert.ToString(count_exp * 10);
